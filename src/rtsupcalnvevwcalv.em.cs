@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Xml;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 using System.Web;
-using Plf.Ramco.WebCallout.Interface;
+using Plf.Norvano.WebCallout.Interface;
 
 namespace rtsupvewcaln_
 {
