@@ -14,6 +14,11 @@ static class Program
 {
     static int Main(string[] args)
     {
+        if (args.Length < 4)
+        {
+            Console.WriteLine("Usage: example <screen> <controlID> <eventName> <tabName>");
+            return 1;
+        }
         string sScreen = args[0], sControlID = args[1], sEventName = args[2], sTabName = args[3];
 
         // 1. A request with an in-process session that holds the session manager.
